@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -131,6 +132,7 @@ namespace Qv_License_Management.Tests
                 General = new DocumentTask.TaskGeneral { TaskName = "Nightly reload" },
                 DocumentInfo = new DocumentTask.TaskDocumentInfo { Category = "Sales" },
                 Reload = new DocumentTask.TaskReload { Mode = TaskReloadMode.Partial },
+                Server = new DocumentTask.TaskServer { Collaboration = new DocumentTask.TaskServer.TaskServerCollaboration { CreatorUserNames = new List<string> { "ann" } } },
             };
 
             client.SaveDocumentTask(task);
@@ -139,6 +141,7 @@ namespace Qv_License_Management.Tests
             Assert.Equal("Nightly reload", saved.General.TaskName);
             Assert.Equal("Sales", saved.DocumentInfo.Category);
             Assert.Equal(TaskReloadMode.Partial, saved.Reload.Mode);
+            Assert.Equal(new[] { "ann" }, saved.Server.Collaboration.CreatorUserNames);
         }
 
         [Fact]

@@ -1206,5 +1206,8 @@ namespace Qv_License_Management.QMSAPI {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DocumentCollaborationCreationMode", Namespace="http://schemas.datacontract.org/2004/07/PIX.QMSAPI.DataObjects")]
     public enum DocumentCollaborationCreationMode : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        All = 0,
     }
 }
