@@ -12,7 +12,7 @@ using Xunit;
 namespace Qv_License_Management.Tests
 {
     /// <summary>
-    /// Hosts the QMS stand-in, serving the QVS alpha and beta, once for all the job tests.
+    /// Hosts the QMS stand-in, serving the QVS alpha and beta, once for all the tests that call it.
     /// </summary>
     public class StandInFixture : IDisposable
     {
@@ -30,12 +30,11 @@ namespace Qv_License_Management.Tests
     }
 
     /// <summary>
-    /// Each job run as its user runs it: clients made from the program's App.config, as the start
-    /// makes them, against the stand-in. CAL configurations are saved for alpha only, so that beta
-    /// keeps none.
+    /// The program's calls against the stand-in, through clients made from the program's App.config
+    /// as the start makes them. CAL configurations are saved for alpha only, so that beta keeps none.
     /// </summary>
     [Collection("QMS stand-in")]
-    public class JobTests
+    public class QmsClientTests
     {
         private static QMSClient KeyedClient()
         {
